@@ -443,6 +443,152 @@ internal partial class Module
 		}
 	}
 
+	/// <summary>
+	/// A move of one piece: the cell it leaves and the cell it goes to.
+	/// </summary>
+	public struct step
+	{
+		public int from;
+		public int to;
+	}
+
+	/// <summary>
+	/// The 7×7 board, row by row: 103 ('g') is green, 98 ('b') is blue and 101 ('e') an empty cell.
+	/// </summary>
+	public static sbyte[] board = new sbyte[49];
+	public static readonly sbyte empty = (sbyte)(101);
+	public static int greenScore;
+	public static int blueScore;
+	public static int currW;
+	public static int currH;
+	public static int mouseX;
+	public static int mouseY;
+	private static readonly VoidCallback displayCallback = new VoidCallback(Module.display);
+	private static readonly IntIntCallback resizeCallback = new IntIntCallback(Module.resize);
+	private static readonly IntIntCallback mouseMotionCallback = new IntIntCallback(Module.mouseMotion);
+	private static readonly IntCallback entryCallback = new IntCallback(Module.entry);
+
+	/// <summary>
+	/// Green starts in the top-left and bottom-right corners, blue in the other two.
+	/// </summary>
+	public static void initBoard()
+	{
+		int i = 0;
+		while (i < 49)
+		{
+			Module.board[i] = Module.empty;
+			i++;
+		}
+		Module.board[0] = (sbyte)(103);
+		Module.board[48] = (sbyte)(103);
+		Module.board[6] = (sbyte)(98);
+		Module.board[42] = (sbyte)(98);
+		Module.calculateScore();
+	}
+
+	/// <summary>
+	/// Each colour's score is the number of its pieces on the board.
+	/// </summary>
+	public static void calculateScore()
+	{
+		Module.greenScore = 0;
+		Module.blueScore = 0;
+		int i = 0;
+		while (i < 49)
+		{
+			if (Module.board[i] == '\u0067')
+			{
+				Module.greenScore++;
+			}
+			else if (Module.board[i] == '\u0062')
+			{
+				Module.blueScore++;
+			}
+			i++;
+		}
+	}
+
+	/// <summary>
+	/// The game ends when no cell is empty or one colour has no piece left.
+	/// </summary>
+	public static bool gameEnds()
+	{
+		Module.calculateScore();
+		return Module.greenScore == 0 || Module.blueScore == 0 || Module.greenScore + Module.blueScore == 49;
+	}
+
+	/// <summary>
+	/// The board lies flat at z = -12 in front of the camera, one unit a cell, with row 0 at the top
+	/// and column 0 at the left. The score bars run along the top of the window, green over blue.
+	/// </summary>
+	public static unsafe void display()
+	{
+		float* cellColor = stackalloc float[] { 0.6f, 0.6f, 0.6f };
+		float* green = stackalloc float[] { 0f, 0.8f, 0f };
+		float* blue = stackalloc float[] { 0.1f, 0.3f, 1f };
+		// 16640 clears the colour and the depth buffers together.
+		Module.glClear(16640u);
+		Module.glLoadIdentity();
+		Module.callLookAt();
+		int i = 0;
+		while (i < 49)
+		{
+			float x = (float)(i % 7 - 3);
+			float y = (float)(3 - i / 7);
+			Module.drawCircle(x, y, -12f, 0.45f, cellColor);
+			if (Module.board[i] == '\u0067')
+			{
+				Module.drawSphere(x, y, -12f, 0.35f, green);
+			}
+			else if (Module.board[i] == '\u0062')
+			{
+				Module.drawSphere(x, y, -12f, 0.35f, blue);
+			}
+			i++;
+		}
+		Module.calculateScore();
+		Module.drawBox(10, 20, Module.greenScore * 10, 10, green);
+		Module.drawBox(10, 35, Module.blueScore * 10, 10, blue);
+		Module.glutSwapBuffers();
+	}
+
+	/// <summary>
+	/// This opens the window, sets the depth test and one light over the board, registers the
+	/// callbacks and hands over to GLUT's loop, which does not return.
+	/// </summary>
+	public static unsafe int Main(string[] args)
+	{
+		int argc = 1;
+		sbyte** argv = stackalloc sbyte*[2];
+		argv[0] = (sbyte*)Marshal.StringToHGlobalAnsi("Module");
+		argv[1] = null;
+		Module.glutInit(&argc, argv);
+		// 18 is GLUT_RGB (0) with GLUT_DOUBLE (2) and GLUT_DEPTH (16).
+		Module.glutInitDisplayMode(18u);
+		Module.glutInitWindowSize(512, 512);
+		Module.glutInitWindowPosition(100, 100);
+		Module.glutCreateWindow(argv[0]);
+		Module.initBoard();
+		Module.glClearColor(0.1f, 0.1f, 0.1f, 0f);
+		Module.glClearDepth(1.0);
+		// 2929 is GL_DEPTH_TEST, 515 GL_LEQUAL; 2896 is GL_LIGHTING, 16384 GL_LIGHT0 and 2903
+		// GL_COLOR_MATERIAL, so that glColor3fv still colours what the light falls on.
+		Module.glEnable(2929u);
+		Module.glDepthFunc(515u);
+		float* light = stackalloc float[] { 0.5f, 0.5f, 1f, 0f };
+		// 4611 is GL_POSITION: a light from the front, a little up and to the right.
+		Module.glLightfv(16384u, 4611u, light);
+		Module.glEnable(2896u);
+		Module.glEnable(16384u);
+		Module.glEnable(2903u);
+		Module.glutDisplayFunc(Module.displayCallback);
+		Module.glutReshapeFunc(Module.resizeCallback);
+		Module.glutPassiveMotionFunc(Module.mouseMotionCallback);
+		Module.glutEntryFunc(Module.entryCallback);
+		Module.glutMainLoop();
+		return 0;
+	}
+
 	public static unsafe void np(std.d* __this)
 	{
 		Module.oq(__this, true);
@@ -1514,7 +1660,7 @@ internal partial class Module
 		int inside;
 		// This returns true only when _Ptr points inside the current characters. Callers use it to
 		// spot a source that overlaps this string.
-		if ((UIntPtr)Module.vi(__this) <= (UIntPtr)((void*)_Ptr) && (UIntPtr)((void*)_Ptr) < (UIntPtr)((void*)(Module.vi(__this) + *(int*)((IntPtr)__this + 20))))
+		if ((nuint)Module.vi(__this) <= (nuint)((void*)_Ptr) && (nuint)((void*)_Ptr) < (nuint)((void*)(Module.vi(__this) + *(int*)((IntPtr)__this + 20))))
 		{
 			inside = 1;
 		}
