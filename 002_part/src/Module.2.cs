@@ -463,10 +463,15 @@ internal partial class Module
 	public static int currH;
 	public static int mouseX;
 	public static int mouseY;
+	/// <summary>
+	/// The green piece the player has clicked, or -1.
+	/// </summary>
+	public static int selected = -1;
 	private static readonly VoidCallback displayCallback = new VoidCallback(Module.display);
 	private static readonly IntIntCallback resizeCallback = new IntIntCallback(Module.resize);
 	private static readonly IntIntCallback mouseMotionCallback = new IntIntCallback(Module.mouseMotion);
 	private static readonly IntCallback entryCallback = new IntCallback(Module.entry);
+	private static readonly MouseCallback mouseCallback = new MouseCallback(Module.mouse);
 
 	/// <summary>
 	/// Green starts in the top-left and bottom-right corners, blue in the other two.
@@ -546,10 +551,167 @@ internal partial class Module
 			}
 			i++;
 		}
+		if (Module.selected >= 0)
+		{
+			float* yellow = stackalloc float[] { 1f, 0.9f, 0f };
+			Module.drawCone((float)(Module.selected % 7 - 3), (float)(3 - Module.selected / 7), -11.65f, 0.2f, yellow);
+		}
 		Module.calculateScore();
 		Module.drawBox(10, 20, Module.greenScore * 10, 10, green);
 		Module.drawBox(10, 35, Module.blueScore * 10, 10, blue);
 		Module.glutSwapBuffers();
+	}
+
+	/// <summary>
+	/// A move of color from cell from to cell to is allowed when from holds color, to is empty and
+	/// the cells are at most two rows and two columns apart.
+	/// </summary>
+	public static bool allowed(sbyte color, int from, int to)
+	{
+		return Module.board[from] == color && Module.board[to] == Module.empty && Module.legal(from, to) != 0;
+	}
+
+	/// <summary>
+	/// A step to a neighbour copies the piece; a jump two cells away moves it. Either way the other
+	/// colour's pieces around the target turn to color. A move that is not allowed changes nothing
+	/// and returns false.
+	/// </summary>
+	public static bool makeMove(sbyte color, int from, int to)
+	{
+		if (!Module.allowed(color, from, to))
+		{
+			return false;
+		}
+		if (Module.legal(from, to) == 2)
+		{
+			Module.board[from] = Module.empty;
+		}
+		Module.board[to] = color;
+		int n = 0;
+		while (n < 49)
+		{
+			if (Module.legal(to, n) == 1 && Module.board[n] == Module.other(color))
+			{
+				Module.board[n] = color;
+			}
+			n++;
+		}
+		return true;
+	}
+
+	public static bool hasMove(sbyte color)
+	{
+		int from = 0;
+		while (from < 49)
+		{
+			int to = 0;
+			while (to < 49)
+			{
+				if (Module.allowed(color, from, to))
+				{
+					return true;
+				}
+				to++;
+			}
+			from++;
+		}
+		return false;
+	}
+
+	/// <summary>
+	/// The computer plays blue: each allowed move is tried on the board, scored with evaluate and
+	/// undone, and the best (the first of equals) is played. It returns false when blue passes.
+	/// </summary>
+	public static unsafe bool computerMove()
+	{
+		sbyte* saved = stackalloc sbyte[49];
+		int bestScore = int.MinValue;
+		int bestFrom = -1;
+		int bestTo = -1;
+		fixed (sbyte* cells = Module.board)
+		{
+			int from = 0;
+			while (from < 49)
+			{
+				int to = 0;
+				while (to < 49)
+				{
+					if (Module.allowed((sbyte)(98), from, to))
+					{
+						Module.copyFromTo(cells, saved);
+						Module.makeMove((sbyte)(98), from, to);
+						int score = Module.evaluate((sbyte)(98));
+						Module.copyFromTo(saved, cells);
+						if (score > bestScore)
+						{
+							bestScore = score;
+							bestFrom = from;
+							bestTo = to;
+						}
+					}
+					to++;
+				}
+				from++;
+			}
+		}
+		if (bestFrom >= 0)
+		{
+			Module.makeMove((sbyte)(98), bestFrom, bestTo);
+		}
+		Module.calculateScore();
+		return bestFrom >= 0;
+	}
+
+	/// <summary>
+	/// The cell under window position (x, y), or -1. It undoes display's projection: a 45° field of
+	/// view over currW × currH, the board at depth 12, one unit a cell.
+	/// </summary>
+	public static int cellAt(int x, int y)
+	{
+		double half = 12.0 * Math.Tan(Math.PI / 8.0);
+		double boardX = (2.0 * x / Module.currW - 1.0) * half * Module.currW / Module.currH;
+		double boardY = (1.0 - 2.0 * y / Module.currH) * half;
+		int column = (int)Math.Floor(boardX + 3.5);
+		int row = (int)Math.Floor(3.5 - boardY);
+		if (column < 0 || column > 6 || row < 0 || row > 6)
+		{
+			return -1;
+		}
+		return row * 7 + column;
+	}
+
+	/// <summary>
+	/// A left-button press on a green piece selects it; on another cell it tries the selected
+	/// piece's move there. After green's move blue replies, and again while green can't move and
+	/// blue can. A finished game takes no more clicks.
+	/// </summary>
+	public static void mouse(int button, int state, int x, int y)
+	{
+		// Button 0 is GLUT_LEFT_BUTTON and state 0 GLUT_DOWN.
+		if (button != 0 || state != 0 || Module.gameEnds())
+		{
+			return;
+		}
+		Module.mouseMotion(x, y);
+		int cell = Module.cellAt(Module.mouseX, Module.mouseY);
+		if (cell < 0)
+		{
+			return;
+		}
+		if (Module.board[cell] == '\u0067')
+		{
+			Module.selected = cell;
+		}
+		else if (Module.selected >= 0 && Module.makeMove((sbyte)(103), Module.selected, cell))
+		{
+			Module.selected = -1;
+			do
+			{
+				Module.computerMove();
+			}
+			while (!Module.hasMove((sbyte)(103)) && Module.hasMove((sbyte)(98)) && !Module.gameEnds());
+		}
+		Module.display();
 	}
 
 	/// <summary>
@@ -585,6 +747,7 @@ internal partial class Module
 		Module.glutReshapeFunc(Module.resizeCallback);
 		Module.glutPassiveMotionFunc(Module.mouseMotionCallback);
 		Module.glutEntryFunc(Module.entryCallback);
+		Module.glutMouseFunc(Module.mouseCallback);
 		Module.glutMainLoop();
 		return 0;
 	}

@@ -222,6 +222,9 @@ internal partial class Module
 	[SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[DllImport("glut")]
 	public static extern void glutEntryFunc(IntCallback p0);
+	[SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[DllImport("glut")]
+	public static extern void glutMouseFunc(MouseCallback p0);
 	/// <summary>
 	/// The GLUT callback forms. GLUT keeps only the native pointer, so whoever registers one keeps
 	/// the delegate alive in a static field.
@@ -229,6 +232,7 @@ internal partial class Module
 	public delegate void VoidCallback();
 	public delegate void IntCallback(int p0);
 	public delegate void IntIntCallback(int p0, int p1);
+	public delegate void MouseCallback(int p0, int p1, int p2, int p3);
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
 	public static unsafe extern void __CxxUnregisterExceptionObject(void* p0, int p1);
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]

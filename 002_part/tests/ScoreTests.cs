@@ -2,14 +2,6 @@ using Xunit;
 
 public class ScoreTests
 {
-	private static void SetBoard(string cells)
-	{
-		for (int i = 0; i < 49; i++)
-		{
-			Module.board[i] = i < cells.Length && cells[i] != '.' ? (sbyte)cells[i] : Module.empty;
-		}
-	}
-
 	[Fact]
 	public void CalculateScoreCountsEachColour()
 	{
@@ -25,19 +17,19 @@ public class ScoreTests
 	{
 		Module.initBoard();
 		Assert.False(Module.gameEnds());
-		SetBoard(new string('g', 48) + "b");
+		Board.Set(new string('g', 48) + "b");
 		Assert.True(Module.gameEnds());
-		SetBoard("gg");
+		Board.Set("gg");
 		Assert.True(Module.gameEnds());
 	}
 
 	[Fact]
 	public void EvaluateGives9999ToTheWinnerOfAFinishedGame()
 	{
-		SetBoard("ggg");
+		Board.Set("ggg");
 		Assert.Equal(9999, Module.evaluate((sbyte)'g'));
 		Assert.Equal(-3, Module.evaluate((sbyte)'b'));
-		SetBoard("gggb");
+		Board.Set("gggb");
 		Assert.Equal(2, Module.evaluate((sbyte)'g'));
 		Assert.Equal(-2, Module.evaluate((sbyte)'b'));
 	}
