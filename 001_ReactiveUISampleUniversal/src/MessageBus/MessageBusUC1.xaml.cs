@@ -5,6 +5,7 @@ using Windows.UI.Xaml.Controls;
 
 namespace ReactiveUI.Sample.Universal.MessageBus
 {
+    using MessageBus = ReactiveUI.MessageBus;
     public sealed partial class MessageBusUC1
     {
         private int _count;

@@ -7,6 +7,7 @@ using Windows.UI.Xaml.Controls;
 
 namespace ReactiveUI.Sample.Universal.MessageBus
 {
+    using MessageBus = ReactiveUI.MessageBus;
     public sealed partial class MessageBusUC2
     {
         public MessageBusUC2()
