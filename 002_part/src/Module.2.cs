@@ -531,6 +531,7 @@ internal partial class Module
 		float* cellColor = stackalloc float[] { 0.6f, 0.6f, 0.6f };
 		float* green = stackalloc float[] { 0f, 0.8f, 0f };
 		float* blue = stackalloc float[] { 0.1f, 0.3f, 1f };
+		float* yellow = stackalloc float[] { 1f, 0.9f, 0f };
 		// 16640 clears the colour and the depth buffers together.
 		Module.glClear(16640u);
 		Module.glLoadIdentity();
@@ -549,12 +550,11 @@ internal partial class Module
 			{
 				Module.drawSphere(x, y, -12f, 0.35f, blue);
 			}
+			if (i == Module.selected)
+			{
+				Module.drawCone(x, y, -11.65f, 0.2f, yellow);
+			}
 			i++;
-		}
-		if (Module.selected >= 0)
-		{
-			float* yellow = stackalloc float[] { 1f, 0.9f, 0f };
-			Module.drawCone((float)(Module.selected % 7 - 3), (float)(3 - Module.selected / 7), -11.65f, 0.2f, yellow);
 		}
 		Module.calculateScore();
 		Module.drawBox(10, 20, Module.greenScore * 10, 10, green);
