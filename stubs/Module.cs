@@ -92,7 +92,7 @@ internal partial class Module
 			Module.lp(ptr, Module.vi(__this), _Oldlen);
 		}
 		Module.oq(__this, true);
-		*(int*)((IntPtr)__this + 4) = (int)ptr;
+		*(IntPtr*)((IntPtr)__this + 4) = (IntPtr)ptr;
 		*(int*)((IntPtr)__this + 24) = (int)capacity;
 		Module.qs(__this, _Oldlen);
 	}
@@ -109,7 +109,7 @@ internal partial class Module
 			Module.lp(ptr, Module.vj(__this), _Oldlen);
 		}
 		Module.ow(__this, true);
-		*(int*)((IntPtr)__this + 4) = (int)ptr;
+		*(IntPtr*)((IntPtr)__this + 4) = (IntPtr)ptr;
 		*(int*)((IntPtr)__this + 24) = (int)capacity;
 		Module.qx(__this, _Oldlen);
 	}

@@ -954,7 +954,7 @@ internal partial class Module
 		IntPtr ptr;
 		if (16u <= (uint)(*(int*)((IntPtr)__this + 24)))
 		{
-			ptr = (IntPtr)(*(int*)((IntPtr)__this + 4));
+			ptr = *(IntPtr*)((IntPtr)__this + 4);
 		}
 		else
 		{
@@ -1032,7 +1032,7 @@ internal partial class Module
 		IntPtr ptr;
 		if (16u <= (uint)(*(int*)((IntPtr)__this + 24)))
 		{
-			ptr = (IntPtr)(*(int*)((IntPtr)__this + 4));
+			ptr = *(IntPtr*)((IntPtr)__this + 4);
 		}
 		else
 		{
@@ -1447,7 +1447,7 @@ internal partial class Module
 		IntPtr ptr;
 		if (16u <= (uint)(*(int*)((IntPtr)__this + 24)))
 		{
-			ptr = (IntPtr)(*(int*)((IntPtr)__this + 4));
+			ptr = *(IntPtr*)((IntPtr)__this + 4);
 		}
 		else
 		{
@@ -1527,7 +1527,7 @@ internal partial class Module
 		IntPtr ptr;
 		if (16u <= (uint)(*(int*)((IntPtr)__this + 24)))
 		{
-			ptr = (IntPtr)(*(int*)((IntPtr)__this + 4));
+			ptr = *(IntPtr*)((IntPtr)__this + 4);
 		}
 		else
 		{
