@@ -1,6 +1,6 @@
 // Stand-in for the members of Microsoft's 32-bit C++ runtime and standard library (std::string,
 // std::vector, std::locale and std::ostream code) that Module calls and that its part of the
-// program does not hold. Each does the work its callers in Module.2.cs ask for, on the 32-bit
+// program does not hold. Each does the work its callers in Module.Game.cs ask for, on the 32-bit
 // layouts of stubs/std.cs; the character output goes to the standard output.
 using System;
 
