@@ -44,7 +44,7 @@ namespace std
 	internal struct br { }
 	internal struct bh { }
 
-	// Streams: ios_base keeps its state at 4, precision, width and flags at 12 to 20 and its
+	// Streams: ios_base keeps its state at 4, its flags, precision and width at 12, 16 and 20 and its
 	// locale at 32; basic_ios adds the stream buffer at 40, the tied stream at 44, the fill at 48.
 	[StructLayout(LayoutKind.Sequential, Size = 40)]
 	internal struct ios_base { }

@@ -18,31 +18,31 @@ internal partial class Module
 	/// <summary>
 	/// This copies one character from _Right into _Left.
 	/// </summary>
-	public static unsafe void ln(sbyte* _Left, sbyte* _Right)
+	public static unsafe void assign(sbyte* _Left, sbyte* _Right)
 	{
 		*_Left = (sbyte)(*_Right);
 	}
 
-	public static unsafe uint lo(sbyte* _First)
+	public static unsafe uint length(sbyte* _First)
 	{
 		uint length = Module.strlen(_First);
 		return length;
 	}
 
 	/// <summary>
-	/// The two ranges must not overlap because memcpy is used. For overlapping ranges use lq.
+	/// The two ranges must not overlap because memcpy is used. For overlapping ranges use move.
 	/// </summary>
-	public static unsafe sbyte* lp(sbyte* _First1, sbyte* _First2, uint _Count)
+	public static unsafe sbyte* copy(sbyte* _First1, sbyte* _First2, uint _Count)
 	{
 		void* ptr = Module.memcpy((void*)_First1, (void*)_First2, _Count);
 		return (sbyte*)ptr;
 	}
 
 	/// <summary>
-	/// memmove handles overlapping ranges, which is why in-place erase in qr and qv goes through
-	/// this method.
+	/// memmove handles overlapping ranges, which is why the in-place erase of both string kinds goes
+	/// through this method.
 	/// </summary>
-	public static unsafe sbyte* lq(sbyte* _First1, sbyte* _First2, uint _Count)
+	public static unsafe sbyte* move(sbyte* _First1, sbyte* _First2, uint _Count)
 	{
 		void* ptr = Module.memmove((void*)_First1, (void*)_First2, _Count);
 		return (sbyte*)ptr;
@@ -51,7 +51,7 @@ internal partial class Module
 	/// <summary>
 	/// This fills _Count bytes with _Ch and returns _First.
 	/// </summary>
-	public static unsafe sbyte* ln(sbyte* _First, uint _Count, sbyte _Ch)
+	public static unsafe sbyte* assign(sbyte* _First, uint _Count, sbyte _Ch)
 	{
 		void* ptr = Module.memset((void*)_First, (int)_Ch, _Count);
 		return (sbyte*)ptr;
@@ -61,14 +61,14 @@ internal partial class Module
 	/// Casting through byte maps negative chars to 128..255, so characters with the high bit set
 	/// never come out negative.
 	/// </summary>
-	public static unsafe int lr(sbyte* _Ch)
+	public static unsafe int to_int_type(sbyte* _Ch)
 	{
 		int value = (byte)(*_Ch);
 		return value;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	public static unsafe bool ls(int* _Left, int* _Right)
+	public static unsafe bool eq_int_type(int* _Left, int* _Right)
 	{
 		byte isEqual = (byte)((*_Left == *_Right) ? 1 : 0);
 		return isEqual != 0;
@@ -77,7 +77,7 @@ internal partial class Module
 	/// <summary>
 	/// This always returns -1.
 	/// </summary>
-	public static int lt()
+	public static int eof()
 	{
 		int result = -1;
 		return result;
@@ -89,17 +89,17 @@ internal partial class Module
 		return __this;
 	}
 
-	public static unsafe sbyte* lx(std.logic_error* __this)
+	public static unsafe sbyte* what(std.logic_error* __this)
 	{
 		// The message string object sits 12 bytes into the exception object, and its character
 		// pointer is returned.
-		sbyte* ptr = Module.ns((std.d*)((IntPtr)__this + 12));
+		sbyte* ptr = Module.c_str((std.d*)((IntPtr)__this + 12));
 		return ptr;
 	}
 
-	public static unsafe sbyte* mf(std.runtime_error* __this)
+	public static unsafe sbyte* what(std.runtime_error* __this)
 	{
-		sbyte* ptr = Module.ns((std.d*)((IntPtr)__this + 12));
+		sbyte* ptr = Module.c_str((std.d*)((IntPtr)__this + 12));
 		return ptr;
 	}
 
@@ -122,7 +122,7 @@ internal partial class Module
 		return result;
 	}
 
-	public static unsafe lconv* mk(std._Locinfo* __this)
+	public static unsafe lconv* _Getlconv(std._Locinfo* __this)
 	{
 		lconv* result = Module.localeconv();
 		return result;
@@ -146,20 +146,20 @@ internal partial class Module
 	public static unsafe std.locale* mu(std.locale* __this, std.locale* _Right)
 	{
 		*(int*)__this = *(int*)_Right;
-		Module.mq(*(int*)__this);
+		Module._Incref(*(int*)__this);
 		return __this;
 	}
 
-	public static unsafe void mv(std.locale* __this)
+	public static unsafe void dtor(std.locale* __this)
 	{
 		// A zero handle means there is nothing to release.
 		if (*(int*)__this != 0)
 		{
-			Module.sv(Module.mr(*(int*)__this));
+			Module.sv(Module._Decref(*(int*)__this));
 		}
 	}
 
-	public static unsafe int mz(std.ios_base* __this)
+	public static unsafe int rdstate(std.ios_base* __this)
 	{
 		// The stream state word lives at offset 4. Zero means no error bits are set.
 		int result = *(int*)((IntPtr)__this + 4);
@@ -167,19 +167,19 @@ internal partial class Module
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	public static unsafe bool na(std.ios_base* __this)
+	public static unsafe bool good(std.ios_base* __this)
 	{
-		byte isGood = (byte)((Module.mz(__this) == 0) ? 1 : 0);
+		byte isGood = (byte)((Module.rdstate(__this) == 0) ? 1 : 0);
 		return isGood != 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	public static unsafe bool nb(std.ios_base* __this)
+	public static unsafe bool fail(std.ios_base* __this)
 	{
 		int failed;
 		// Mask 6 tests bits 2 and 4 together, so either flag makes this return true while bit 1 is
 		// ignored.
-		if ((Module.mz(__this) & 6) == 0)
+		if ((Module.rdstate(__this) & 6) == 0)
 		{
 			failed = 0;
 		}
@@ -191,19 +191,19 @@ internal partial class Module
 		return flag != 0;
 	}
 
-	public static unsafe int nc(std.ios_base* __this)
+	public static unsafe int flags(std.ios_base* __this)
 	{
 		int result = *(int*)((IntPtr)__this + 12);
 		return result;
 	}
 
-	public static unsafe int nd(std.ios_base* __this)
+	public static unsafe int precision(std.ios_base* __this)
 	{
 		int result = *(int*)((IntPtr)__this + 16);
 		return result;
 	}
 
-	public static unsafe int ne(std.ios_base* __this)
+	public static unsafe int width(std.ios_base* __this)
 	{
 		int result = *(int*)((IntPtr)__this + 20);
 		return result;
@@ -212,7 +212,7 @@ internal partial class Module
 	/// <summary>
 	/// This stores the new field width at offset 20 and returns the previous width.
 	/// </summary>
-	public static unsafe int ne(std.ios_base* __this, int _Newwidth)
+	public static unsafe int width(std.ios_base* __this, int _Newwidth)
 	{
 		int oldWidth = *(int*)((IntPtr)__this + 20);
 		*(int*)((IntPtr)__this + 20) = _Newwidth;
@@ -220,25 +220,25 @@ internal partial class Module
 		return result;
 	}
 
-	public static unsafe std.locale* nf(std.ios_base* __this, std.locale* _Loc)
+	public static unsafe std.locale* getloc(std.ios_base* __this, std.locale* _Loc)
 	{
 		Module.mu(_Loc, (std.locale*)(*(int*)((IntPtr)__this + 32)));
 		std.locale* result = _Loc;
 		return result;
 	}
 
-	public static unsafe std.k* nj(std.k* _Ostr)
+	public static unsafe std.k* endl(std.k* _Ostr)
 	{
-		// 10 is the newline character. It is written before the flush in ny.
-		Module.nx(_Ostr, (sbyte)10);
-		Module.ny(_Ostr);
+		// 10 is the newline character. It is written before the flush.
+		Module.put(_Ostr, (sbyte)10);
+		Module.flush(_Ostr);
 		std.k* result = _Ostr;
 		return result;
 	}
 
 	public static unsafe std.k* nk(std.k* _Ostr)
 	{
-		Module.ny(_Ostr);
+		Module.flush(_Ostr);
 		std.k* result = _Ostr;
 		return result;
 	}
@@ -752,64 +752,64 @@ internal partial class Module
 		return 0;
 	}
 
-	public static unsafe void np(std.d* __this)
+	public static unsafe void dtor(std.d* __this)
 	{
-		Module.oq(__this, true);
+		Module._Tidy(__this, true);
 	}
 
-	public static unsafe std.d* nq(std.d* __this, sbyte* _Ptr)
+	public static unsafe std.d* op_Assign(std.d* __this, sbyte* _Ptr)
 	{
-		std.d* result = Module.oo(__this, _Ptr);
+		std.d* result = Module.assign(__this, _Ptr);
 		return result;
 	}
 
-	public static unsafe std.d* nr(std.d* __this, sbyte* _Ptr)
+	public static unsafe std.d* op_AdditionAssignment(std.d* __this, sbyte* _Ptr)
 	{
-		std.d* result = Module.om(__this, _Ptr);
+		std.d* result = Module.append(__this, _Ptr);
 		return result;
 	}
 
-	public static unsafe std.d* nr(std.d* __this, sbyte _Ch)
+	public static unsafe std.d* op_AdditionAssignment(std.d* __this, sbyte _Ch)
 	{
-		std.d* result = Module.om(__this, (uint)1, _Ch);
+		std.d* result = Module.append(__this, (uint)1, _Ch);
 		return result;
 	}
 
-	public static unsafe sbyte* ns(std.d* __this)
+	public static unsafe sbyte* c_str(std.d* __this)
 	{
-		sbyte* result = Module.op(__this);
+		sbyte* result = Module._Myptr_const(__this);
 		return result;
 	}
 
-	public static unsafe uint nt(std.d* __this)
+	public static unsafe uint size(std.d* __this)
 	{
 		// The string length lives at offset 20 and the capacity at offset 24.
 		int size = *(int*)((IntPtr)__this + 20);
 		return (uint)size;
 	}
 
-	public static unsafe void nv(std.bf* __this)
+	public static unsafe void dtor(std.bf* __this)
 	{
-		Module.ow(__this, true);
+		Module._Tidy(__this, true);
 	}
 
-	public static unsafe void nz(std.bi* __this, int _State, [MarshalAs(UnmanagedType.U1)] bool _Except)
+	public static unsafe void setstate(std.bi* __this, int _State, [MarshalAs(UnmanagedType.U1)] bool _Except)
 	{
 		if (_State != 0)
 		{
-			Module.oy(__this, Module.mz((std.ios_base*)__this) | _State, _Except);
+			Module.clear(__this, Module.rdstate((std.ios_base*)__this) | _State, _Except);
 		}
 	}
 
-	public static unsafe std.bj* oa(std.bi* __this)
+	public static unsafe std.bj* rdbuf(std.bi* __this)
 	{
-		// This returns the stream buffer pointer from offset 40, which may be null. oy tests for
+		// This returns the stream buffer pointer from offset 40, which may be null. clear tests for
 		// that case.
 		int buffer = *(int*)((IntPtr)__this + 40);
 		return (std.bj*)buffer;
 	}
 
-	public static unsafe std.l* ob(std.bk* __this, std.l* _First)
+	public static unsafe std.l* begin(std.bk* __this, std.l* _First)
 	{
 		Module.pu(_First, (uint*)(*(int*)((IntPtr)__this + 4)));
 		std.l* result = _First;
@@ -820,7 +820,7 @@ internal partial class Module
 	/// The vector keeps three pointers: first at 4, last at 8 and end of storage at 12. 4-byte
 	/// elements give a count of (last − first) &gt;&gt; 2, and a null first means 0.
 	/// </summary>
-	public static unsafe uint oc(std.bk* __this)
+	public static unsafe uint size(std.bk* __this)
 	{
 		int count;
 		if (*(int*)((IntPtr)__this + 4) == 0)
@@ -834,18 +834,18 @@ internal partial class Module
 		return (uint)count;
 	}
 
-	public static unsafe uint od(std.bk* __this)
+	public static unsafe uint max_size(std.bk* __this)
 	{
-		uint result = Module.pl((std.o*)__this);
+		uint result = Module.max_size((std.o*)__this);
 		return result;
 	}
 
-	public static unsafe void of(std.an* __this)
+	public static unsafe void dtor(std.an* __this)
 	{
-		Module.qd(__this);
+		Module._Tidy(__this);
 	}
 
-	public static unsafe uint oh(std.an* __this)
+	public static unsafe uint size(std.an* __this)
 	{
 		int count;
 		if (*(int*)((IntPtr)__this + 4) == 0)
@@ -864,11 +864,11 @@ internal partial class Module
 	/// This removes the last element only when the vector is non-empty. The element is destroyed
 	/// before the last pointer moves back by 8.
 	/// </summary>
-	public static unsafe void ok(std.an* __this)
+	public static unsafe void pop_back(std.an* __this)
 	{
 		if (!Module.py(__this))
 		{
-			Module.qc(__this, (step*)(*(int*)((IntPtr)__this + 8) - 8), (step*)(*(int*)((IntPtr)__this + 8)));
+			Module._Destroy(__this, (step*)(*(int*)((IntPtr)__this + 8) - 8), (step*)(*(int*)((IntPtr)__this + 8)));
 			*(int*)((IntPtr)__this + 8) = *(int*)((IntPtr)__this + 8) - 8;
 		}
 	}
@@ -880,29 +880,29 @@ internal partial class Module
 		return __this;
 	}
 
-	public static unsafe std.d* om(std.d* __this, sbyte* _Ptr)
+	public static unsafe std.d* append(std.d* __this, sbyte* _Ptr)
 	{
-		std.d* result = Module.om(__this, _Ptr, Module.lo(_Ptr));
+		std.d* result = Module.append(__this, _Ptr, Module.length(_Ptr));
 		return result;
 	}
 
-	public static unsafe std.d* om(std.d* __this, uint _Count, sbyte _Ch)
+	public static unsafe std.d* append(std.d* __this, uint _Count, sbyte _Ch)
 	{
 		// This rejects the append before any write if the new length would reach the maximum size
-		// iq.
-		if ((uint)((int)Module.iq - *(int*)((IntPtr)__this + 20)) <= _Count)
+		// npos.
+		if ((uint)((int)Module.npos - *(int*)((IntPtr)__this + 20)) <= _Count)
 		{
-			Module.uw((std._String_base*)__this);
+			Module._Xlen((std._String_base*)__this);
 		}
 		// A zero count leaves the string untouched. Otherwise the fill starts at the old end and
 		// the new length is then set, which also writes the terminator.
 		if (_Count > 0u)
 		{
 			uint newSize = (uint)(*(int*)((IntPtr)__this + 20)) + _Count;
-			if (Module.qt(__this, newSize, false))
+			if (Module._Grow(__this, newSize, false))
 			{
-				Module.ln(Module.vi(__this) + *(int*)((IntPtr)__this + 20), _Count, _Ch);
-				Module.qs(__this, newSize);
+				Module.assign(Module._Myptr(__this) + *(int*)((IntPtr)__this + 20), _Count, _Ch);
+				Module._Eos(__this, newSize);
 			}
 		}
 		std.d* result = __this;
@@ -914,42 +914,42 @@ internal partial class Module
 	/// after _Roff. For self-assignment the tail is erased before the head, so the offsets used by
 	/// the second erase are still valid.
 	/// </summary>
-	public static unsafe std.d* oo(std.d* __this, std.d* _Right, uint _Roff, uint _Count)
+	public static unsafe std.d* assign(std.d* __this, std.d* _Right, uint _Roff, uint _Count)
 	{
-		if (Module.nt(_Right) < _Roff)
+		if (Module.size(_Right) < _Roff)
 		{
-			Module.ux((std._String_base*)__this);
+			Module._Xran((std._String_base*)__this);
 		}
-		uint copyCount = Module.nt(_Right) - _Roff;
+		uint copyCount = Module.size(_Right) - _Roff;
 		if (_Count < copyCount)
 		{
 			copyCount = _Count;
 		}
 		if (__this == _Right)
 		{
-			Module.qr(__this, _Roff + copyCount, Module.iq);
-			Module.qr(__this, 0u, _Roff);
+			Module.erase(__this, _Roff + copyCount, Module.npos);
+			Module.erase(__this, 0u, _Roff);
 		}
-		else if (Module.qt(__this, copyCount, true))
+		else if (Module._Grow(__this, copyCount, true))
 		{
-			Module.lp(Module.vi(__this), (sbyte*)((IntPtr)Module.op(_Right) + (int)_Roff), copyCount);
-			Module.qs(__this, copyCount);
+			Module.copy(Module._Myptr(__this), (sbyte*)((IntPtr)Module._Myptr_const(_Right) + (int)_Roff), copyCount);
+			Module._Eos(__this, copyCount);
 		}
 		std.d* result = __this;
 		return result;
 	}
 
-	public static unsafe std.d* oo(std.d* __this, sbyte* _Ptr)
+	public static unsafe std.d* assign(std.d* __this, sbyte* _Ptr)
 	{
-		std.d* result = Module.oo(__this, _Ptr, Module.lo(_Ptr));
+		std.d* result = Module.assign(__this, _Ptr, Module.length(_Ptr));
 		return result;
 	}
 
 	/// <summary>
 	/// Capacity 16 or more means the characters live on the heap and offset 4 holds a pointer to
-	/// them. Below 16 they sit inline at offset 4. vi and ov use the same rule.
+	/// them. Below 16 they sit inline at offset 4. _Myptr and _Myptr_const use the same rule.
 	/// </summary>
-	public static unsafe sbyte* op(std.d* __this)
+	public static unsafe sbyte* _Myptr_const(std.d* __this)
 	{
 		IntPtr ptr;
 		if (16u <= (uint)(*(int*)((IntPtr)__this + 24)))
@@ -967,7 +967,7 @@ internal partial class Module
 	/// A heap buffer is freed only when _Built is true. Either way the string then returns to the
 	/// empty inline state with capacity 15 and length 0.
 	/// </summary>
-	public static unsafe void oq(std.d* __this, [MarshalAs(UnmanagedType.U1)] bool _Built)
+	public static unsafe void _Tidy(std.d* __this, [MarshalAs(UnmanagedType.U1)] bool _Built)
 	{
 		if (!_Built)
 		{
@@ -976,11 +976,11 @@ internal partial class Module
 		{
 			if (16u <= (uint)(*(int*)((IntPtr)__this + 24)))
 			{
-				Module.qu((std.bd*)__this, Module.vi(__this), (uint)(*(int*)((IntPtr)__this + 24) + 1));
+				Module.deallocate((std.bd*)__this, Module._Myptr(__this), (uint)(*(int*)((IntPtr)__this + 24) + 1));
 			}
 		}
 		*(int*)((IntPtr)__this + 24) = 15;
-		Module.qs(__this, 0u);
+		Module._Eos(__this, 0u);
 	}
 
 	[SpecialName]
@@ -1002,32 +1002,32 @@ internal partial class Module
 		return __this;
 	}
 
-	public static unsafe std.bf* ou(std.bf* __this, std.bf* _Right, uint _Roff, uint _Count)
+	public static unsafe std.bf* assign(std.bf* __this, std.bf* _Right, uint _Roff, uint _Count)
 	{
-		if (Module.qw(_Right) < _Roff)
+		if (Module.size(_Right) < _Roff)
 		{
-			Module.ux((std._String_base*)__this);
+			Module._Xran((std._String_base*)__this);
 		}
-		uint copyCount = Module.qw(_Right) - _Roff;
+		uint copyCount = Module.size(_Right) - _Roff;
 		if (_Count < copyCount)
 		{
 			copyCount = _Count;
 		}
 		if (__this == _Right)
 		{
-			Module.qv(__this, _Roff + copyCount, Module.jq);
-			Module.qv(__this, 0u, _Roff);
+			Module.erase(__this, _Roff + copyCount, Module.debug_npos);
+			Module.erase(__this, 0u, _Roff);
 		}
-		else if (Module.qy(__this, copyCount, true))
+		else if (Module._Grow(__this, copyCount, true))
 		{
-			Module.lp(Module.vj(__this), (sbyte*)((IntPtr)Module.ov(_Right) + (int)_Roff), copyCount);
-			Module.qx(__this, copyCount);
+			Module.copy(Module._Myptr(__this), (sbyte*)((IntPtr)Module._Myptr_const(_Right) + (int)_Roff), copyCount);
+			Module._Eos(__this, copyCount);
 		}
 		std.bf* result = __this;
 		return result;
 	}
 
-	public static unsafe sbyte* ov(std.bf* __this)
+	public static unsafe sbyte* _Myptr_const(std.bf* __this)
 	{
 		IntPtr ptr;
 		if (16u <= (uint)(*(int*)((IntPtr)__this + 24)))
@@ -1041,7 +1041,7 @@ internal partial class Module
 		return (sbyte*)ptr;
 	}
 
-	public static unsafe void ow(std.bf* __this, [MarshalAs(UnmanagedType.U1)] bool _Built)
+	public static unsafe void _Tidy(std.bf* __this, [MarshalAs(UnmanagedType.U1)] bool _Built)
 	{
 		if (!_Built)
 		{
@@ -1050,11 +1050,11 @@ internal partial class Module
 		{
 			if (16u <= (uint)(*(int*)((IntPtr)__this + 24)))
 			{
-				Module.qz((std.be*)__this, Module.vj(__this), (uint)(*(int*)((IntPtr)__this + 24) + 1));
+				Module.deallocate((std.be*)__this, Module._Myptr(__this), (uint)(*(int*)((IntPtr)__this + 24) + 1));
 			}
 		}
 		*(int*)((IntPtr)__this + 24) = 15;
-		Module.qx(__this, 0u);
+		Module._Eos(__this, 0u);
 	}
 
 	[SpecialName]
@@ -1067,7 +1067,7 @@ internal partial class Module
 	/// <summary>
 	/// A missing stream buffer always adds the bad bit 4 to the state being set.
 	/// </summary>
-	public static unsafe void oy(std.bi* __this, int _State, [MarshalAs(UnmanagedType.U1)] bool _Except)
+	public static unsafe void clear(std.bi* __this, int _State, [MarshalAs(UnmanagedType.U1)] bool _Except)
 	{
 		int state;
 		if (*(int*)((IntPtr)__this + 40) == 0)
@@ -1078,10 +1078,10 @@ internal partial class Module
 		{
 			state = _State;
 		}
-		Module.uy((std.ios_base*)__this, state, _Except);
+		Module.clear((std.ios_base*)__this, state, _Except);
 	}
 
-	public static unsafe sbyte oz(std.bi* __this)
+	public static unsafe sbyte fill(std.bi* __this)
 	{
 		sbyte result = (sbyte)(*(sbyte*)((IntPtr)__this + 48));
 		return result;
@@ -1094,9 +1094,9 @@ internal partial class Module
 		return flag != 0;
 	}
 
-	public static unsafe void pf(std.bj* __this)
+	public static unsafe void _Lock(std.bj* __this)
 	{
-		Module.va((std._Mutex*)((IntPtr)__this + 4));
+		Module._Lock((std._Mutex*)((IntPtr)__this + 4));
 	}
 
 	[SpecialName]
@@ -1105,18 +1105,18 @@ internal partial class Module
 		return __this;
 	}
 
-	public static unsafe uint* pj(std.o* __this, uint _Count, void* __unnamed001)
+	public static unsafe uint* allocate(std.o* __this, uint _Count, void* __unnamed001)
 	{
-		uint* result = Module.ta(_Count, (uint*)null);
+		uint* result = Module._Allocate(_Count, (uint*)null);
 		return result;
 	}
 
-	public static unsafe void pk(std.o* __this, uint* _Ptr, uint __unnamed001)
+	public static unsafe void deallocate(std.o* __this, uint* _Ptr, uint __unnamed001)
 	{
 		Module.delete(_Ptr);
 	}
 
-	public static unsafe uint pl(std.o* __this)
+	public static unsafe uint max_size(std.o* __this)
 	{
 		// 1073741823 is the largest count of 4-byte elements whose byte size fits in 32 bits.
 		uint maxSize = 1073741823u;
@@ -1134,11 +1134,11 @@ internal partial class Module
 
 	/// <summary>
 	/// The three pointers are reset first, so the vector is well defined even if allocation fails.
-	/// A request above od reports the failure through pq and allocates nothing. The return value is
-	/// false only for a zero capacity.
+	/// A request above max_size reports the failure through _Xlen and allocates nothing. The return
+	/// value is false only for a zero capacity.
 	/// </summary>
 	[return: MarshalAs(UnmanagedType.U1)]
-	public static unsafe bool pn(std.bk* __this, uint _Capacity)
+	public static unsafe bool _Buy(std.bk* __this, uint _Capacity)
 	{
 		*(int*)((IntPtr)__this + 4) = 0;
 		*(int*)((IntPtr)__this + 8) = 0;
@@ -1150,13 +1150,13 @@ internal partial class Module
 		}
 		else
 		{
-			if (Module.od(__this) < _Capacity)
+			if (Module.max_size(__this) < _Capacity)
 			{
-				Module.pq(__this);
+				Module._Xlen(__this);
 			}
 			else
 			{
-				*(int*)((IntPtr)__this + 4) = (int)Module.pj((std.o*)__this, _Capacity, (void*)null);
+				*(int*)((IntPtr)__this + 4) = (int)Module.allocate((std.o*)__this, _Capacity, (void*)null);
 				*(int*)((IntPtr)__this + 8) = *(int*)((IntPtr)__this + 4);
 				*(int*)((IntPtr)__this + 12) = *(int*)((IntPtr)__this + 4) + (int)(_Capacity * 4u);
 			}
@@ -1165,19 +1165,19 @@ internal partial class Module
 		return allocated != 0;
 	}
 
-	public static unsafe void po(std.bk* __this, uint* _First, uint* _Last)
+	public static unsafe void _Destroy(std.bk* __this, uint* _First, uint* _Last)
 	{
 		Module.tc(_First, _Last, (std.o*)__this);
 	}
 
-	public static unsafe void pp(std.bk* __this)
+	public static unsafe void _Tidy(std.bk* __this)
 	{
 		if (*(int*)((IntPtr)__this + 4) != 0)
 		{
-			Module.po(__this, (uint*)(*(int*)((IntPtr)__this + 4)), (uint*)(*(int*)((IntPtr)__this + 8)));
+			Module._Destroy(__this, (uint*)(*(int*)((IntPtr)__this + 4)), (uint*)(*(int*)((IntPtr)__this + 8)));
 			// Elements are destroyed before the storage is released, and the three pointers are
 			// then cleared so a second call does nothing.
-			Module.pk((std.o*)__this, (uint*)(*(int*)((IntPtr)__this + 4)), (uint)(*(int*)((IntPtr)__this + 12) - *(int*)((IntPtr)__this + 4) >> 2));
+			Module.deallocate((std.o*)__this, (uint*)(*(int*)((IntPtr)__this + 4)), (uint)(*(int*)((IntPtr)__this + 12) - *(int*)((IntPtr)__this + 4) >> 2));
 		}
 		*(int*)((IntPtr)__this + 4) = 0;
 		*(int*)((IntPtr)__this + 8) = 0;
@@ -1211,7 +1211,7 @@ internal partial class Module
 		return __this;
 	}
 
-	public static unsafe uint pv(std.an* __this)
+	public static unsafe uint capacity(std.an* __this)
 	{
 		int capacity;
 		if (*(int*)((IntPtr)__this + 4) == 0)
@@ -1226,21 +1226,21 @@ internal partial class Module
 		return (uint)capacity;
 	}
 
-	public static unsafe std.bm* pw(std.an* __this, std.bm* _First)
+	public static unsafe std.bm* begin(std.an* __this, std.bm* _First)
 	{
 		Module.rt(_First, (step*)(*(int*)((IntPtr)__this + 4)));
 		std.bm* result = _First;
 		return result;
 	}
 
-	public static unsafe std.bn* px(std.an* __this, std.bn* _First)
+	public static unsafe std.bn* end(std.an* __this, std.bn* _First)
 	{
 		Module.rl(_First, (step*)(*(int*)((IntPtr)__this + 8)));
 		std.bn* result = _First;
 		return result;
 	}
 
-	public static unsafe std.bm* px(std.an* __this, std.bm* _Last)
+	public static unsafe std.bm* end(std.an* __this, std.bm* _Last)
 	{
 		Module.rt(_Last, (step*)(*(int*)((IntPtr)__this + 8)));
 		std.bm* result = _Last;
@@ -1250,20 +1250,20 @@ internal partial class Module
 	[return: MarshalAs(UnmanagedType.U1)]
 	public static unsafe bool py(std.an* __this)
 	{
-		byte flag = (byte)((Module.oh(__this) == 0u) ? 1 : 0);
+		byte flag = (byte)((Module.size(__this) == 0u) ? 1 : 0);
 		return flag != 0;
 	}
 
 	public static unsafe void qa(std.an* __this)
 	{
-		Module.qd(__this);
+		Module._Tidy(__this);
 	}
 
 	/// <summary>
-	/// This works like pn but for 8-byte elements, with the limit taken from rh.
+	/// This works like the other _Buy but for 8-byte elements, with the limit taken from max_size.
 	/// </summary>
 	[return: MarshalAs(UnmanagedType.U1)]
-	public static unsafe bool qb(std.an* __this, uint _Capacity)
+	public static unsafe bool _Buy(std.an* __this, uint _Capacity)
 	{
 		*(int*)((IntPtr)__this + 4) = 0;
 		*(int*)((IntPtr)__this + 8) = 0;
@@ -1275,13 +1275,13 @@ internal partial class Module
 		}
 		else
 		{
-			if (Module.rh(__this) < _Capacity)
+			if (Module.max_size(__this) < _Capacity)
 			{
-				Module.rj(__this);
+				Module._Xlen(__this);
 			}
 			else
 			{
-				*(int*)((IntPtr)__this + 4) = (int)Module.rk((std.bl*)__this, _Capacity, (void*)null);
+				*(int*)((IntPtr)__this + 4) = (int)Module.allocate((std.bl*)__this, _Capacity, (void*)null);
 				*(int*)((IntPtr)__this + 8) = *(int*)((IntPtr)__this + 4);
 				*(int*)((IntPtr)__this + 12) = *(int*)((IntPtr)__this + 4) + (int)(_Capacity * 8u);
 			}
@@ -1290,17 +1290,17 @@ internal partial class Module
 		return allocated != 0;
 	}
 
-	public static unsafe void qc(std.an* __this, step* _First, step* _Last)
+	public static unsafe void _Destroy(std.an* __this, step* _First, step* _Last)
 	{
 		Module.tc(_First, _Last, (std.bl*)__this);
 	}
 
-	public static unsafe void qd(std.an* __this)
+	public static unsafe void _Tidy(std.an* __this)
 	{
 		if (*(int*)((IntPtr)__this + 4) != 0)
 		{
-			Module.qc(__this, (step*)(*(int*)((IntPtr)__this + 4)), (step*)(*(int*)((IntPtr)__this + 8)));
-			Module.qh((std.bl*)__this, (step*)(*(int*)((IntPtr)__this + 4)), (uint)(*(int*)((IntPtr)__this + 12) - *(int*)((IntPtr)__this + 4) >> 3));
+			Module._Destroy(__this, (step*)(*(int*)((IntPtr)__this + 4)), (step*)(*(int*)((IntPtr)__this + 8)));
+			Module.deallocate((std.bl*)__this, (step*)(*(int*)((IntPtr)__this + 4)), (uint)(*(int*)((IntPtr)__this + 12) - *(int*)((IntPtr)__this + 4) >> 3));
 		}
 		*(int*)((IntPtr)__this + 4) = 0;
 		*(int*)((IntPtr)__this + 8) = 0;
@@ -1311,9 +1311,9 @@ internal partial class Module
 	/// This constructs _Count copies of *_Val starting at _Ptr and returns the slot just past the
 	/// last copy.
 	/// </summary>
-	public static unsafe step* qe(std.an* __this, step* _Ptr, uint _Count, step* _Val)
+	public static unsafe step* _Ufill(std.an* __this, step* _Ptr, uint _Count, step* _Val)
 	{
-		Module.td(_Ptr, _Count, _Val, (std.bl*)__this);
+		Module._Uninit_fill_n(_Ptr, _Count, _Val, (std.bl*)__this);
 		IntPtr ptr = (IntPtr)_Ptr + (int)(_Count * 8u);
 		return (step*)ptr;
 	}
@@ -1337,7 +1337,7 @@ internal partial class Module
 		return __this;
 	}
 
-	public static unsafe void qh(std.bl* __this, step* _Ptr, uint __unnamed001)
+	public static unsafe void deallocate(std.bl* __this, step* _Ptr, uint __unnamed001)
 	{
 		Module.delete(_Ptr);
 	}
@@ -1364,7 +1364,7 @@ internal partial class Module
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	public static unsafe bool qo(std.bg* __this)
+	public static unsafe bool failed(std.bg* __this)
 	{
 		byte flag = *(byte*)__this;
 		return flag != 0;
@@ -1382,11 +1382,11 @@ internal partial class Module
 	/// tail is shifted down with memmove because the source and destination overlap. For example,
 	/// erasing 2 characters at offset 1 from "abcde" leaves "ade".
 	/// </summary>
-	public static unsafe std.d* qr(std.d* __this, uint _Off, uint _Count)
+	public static unsafe std.d* erase(std.d* __this, uint _Off, uint _Count)
 	{
 		if ((uint)(*(int*)((IntPtr)__this + 20)) < _Off)
 		{
-			Module.ux((std._String_base*)__this);
+			Module._Xran((std._String_base*)__this);
 		}
 		if ((uint)(*(int*)((IntPtr)__this + 20) - (int)_Off) < _Count)
 		{
@@ -1394,11 +1394,11 @@ internal partial class Module
 		}
 		if (_Count > 0u)
 		{
-			Module.lq(Module.vi(__this) + (int)_Off, Module.vi(__this) + (int)_Off + (int)_Count, (uint)(*(int*)((IntPtr)__this + 20)) - _Off - _Count);
+			Module.move(Module._Myptr(__this) + (int)_Off, Module._Myptr(__this) + (int)_Off + (int)_Count, (uint)(*(int*)((IntPtr)__this + 20)) - _Off - _Count);
 			uint newSize = (uint)(*(int*)((IntPtr)__this + 20)) - _Count;
-			if (Module.qt(__this, newSize, false))
+			if (Module._Grow(__this, newSize, false))
 			{
-				Module.qs(__this, newSize);
+				Module._Eos(__this, newSize);
 			}
 		}
 		std.d* result = __this;
@@ -1411,11 +1411,11 @@ internal partial class Module
 	/// is false for a zero size, so callers skip copying.
 	/// </summary>
 	[return: MarshalAs(UnmanagedType.U1)]
-	public static unsafe bool qt(std.d* __this, uint _Newsize, [MarshalAs(UnmanagedType.U1)] bool _Trim)
+	public static unsafe bool _Grow(std.d* __this, uint _Newsize, [MarshalAs(UnmanagedType.U1)] bool _Trim)
 	{
-		if (Module.sd(__this) < _Newsize)
+		if (Module.max_size(__this) < _Newsize)
 		{
-			Module.uw((std._String_base*)__this);
+			Module._Xlen((std._String_base*)__this);
 		}
 		if ((uint)(*(int*)((IntPtr)__this + 24)) < _Newsize)
 		{
@@ -1428,21 +1428,21 @@ internal partial class Module
 			{
 				keepSize = (uint)(*(int*)((IntPtr)__this + 20));
 			}
-			Module.se(__this, _Newsize, keepSize);
+			Module._Copy(__this, _Newsize, keepSize);
 		}
 		else if (_Trim && _Newsize < 16u)
 		{
-			Module.oq(__this, true);
+			Module._Tidy(__this, true);
 		}
 		else if (_Newsize == 0u)
 		{
-			Module.qs(__this, 0u);
+			Module._Eos(__this, 0u);
 		}
 		byte nonEmpty = (byte)((0u < _Newsize) ? 1 : 0);
 		return nonEmpty != 0;
 	}
 
-	public static unsafe sbyte* vi(std.d* __this)
+	public static unsafe sbyte* _Myptr(std.d* __this)
 	{
 		IntPtr ptr;
 		if (16u <= (uint)(*(int*)((IntPtr)__this + 24)))
@@ -1456,16 +1456,16 @@ internal partial class Module
 		return (sbyte*)ptr;
 	}
 
-	public static unsafe void qu(std.bd* __this, sbyte* _Ptr, uint __unnamed001)
+	public static unsafe void deallocate(std.bd* __this, sbyte* _Ptr, uint __unnamed001)
 	{
 		Module.delete(_Ptr);
 	}
 
-	public static unsafe std.bf* qv(std.bf* __this, uint _Off, uint _Count)
+	public static unsafe std.bf* erase(std.bf* __this, uint _Off, uint _Count)
 	{
 		if ((uint)(*(int*)((IntPtr)__this + 20)) < _Off)
 		{
-			Module.ux((std._String_base*)__this);
+			Module._Xran((std._String_base*)__this);
 		}
 		if ((uint)(*(int*)((IntPtr)__this + 20) - (int)_Off) < _Count)
 		{
@@ -1473,29 +1473,29 @@ internal partial class Module
 		}
 		if (_Count > 0u)
 		{
-			Module.lq(Module.vj(__this) + (int)_Off, Module.vj(__this) + (int)_Off + (int)_Count, (uint)(*(int*)((IntPtr)__this + 20)) - _Off - _Count);
+			Module.move(Module._Myptr(__this) + (int)_Off, Module._Myptr(__this) + (int)_Off + (int)_Count, (uint)(*(int*)((IntPtr)__this + 20)) - _Off - _Count);
 			uint newSize = (uint)(*(int*)((IntPtr)__this + 20)) - _Count;
-			if (Module.qy(__this, newSize, false))
+			if (Module._Grow(__this, newSize, false))
 			{
-				Module.qx(__this, newSize);
+				Module._Eos(__this, newSize);
 			}
 		}
 		std.bf* result = __this;
 		return result;
 	}
 
-	public static unsafe uint qw(std.bf* __this)
+	public static unsafe uint size(std.bf* __this)
 	{
 		int size = *(int*)((IntPtr)__this + 20);
 		return (uint)size;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	public static unsafe bool qy(std.bf* __this, uint _Newsize, [MarshalAs(UnmanagedType.U1)] bool _Trim)
+	public static unsafe bool _Grow(std.bf* __this, uint _Newsize, [MarshalAs(UnmanagedType.U1)] bool _Trim)
 	{
-		if (Module.sg(__this) < _Newsize)
+		if (Module.max_size(__this) < _Newsize)
 		{
-			Module.uw((std._String_base*)__this);
+			Module._Xlen((std._String_base*)__this);
 		}
 		if ((uint)(*(int*)((IntPtr)__this + 24)) < _Newsize)
 		{
@@ -1508,21 +1508,21 @@ internal partial class Module
 			{
 				keepSize = (uint)(*(int*)((IntPtr)__this + 20));
 			}
-			Module.sh(__this, _Newsize, keepSize);
+			Module._Copy(__this, _Newsize, keepSize);
 		}
 		else if (_Trim && _Newsize < 16u)
 		{
-			Module.ow(__this, true);
+			Module._Tidy(__this, true);
 		}
 		else if (_Newsize == 0u)
 		{
-			Module.qx(__this, 0u);
+			Module._Eos(__this, 0u);
 		}
 		byte nonEmpty = (byte)((0u < _Newsize) ? 1 : 0);
 		return nonEmpty != 0;
 	}
 
-	public static unsafe sbyte* vj(std.bf* __this)
+	public static unsafe sbyte* _Myptr(std.bf* __this)
 	{
 		IntPtr ptr;
 		if (16u <= (uint)(*(int*)((IntPtr)__this + 24)))
@@ -1536,45 +1536,45 @@ internal partial class Module
 		return (sbyte*)ptr;
 	}
 
-	public static unsafe void qz(std.be* __this, sbyte* _Ptr, uint __unnamed001)
+	public static unsafe void deallocate(std.be* __this, sbyte* _Ptr, uint __unnamed001)
 	{
 		Module.sv(_Ptr);
 	}
 
-	public static unsafe std.k* rb(std.bi* __this)
+	public static unsafe std.k* tie(std.bi* __this)
 	{
 		int address = *(int*)((IntPtr)__this + 44);
 		return (std.k*)address;
 	}
 
-	public static unsafe void re(std.bj* __this)
+	public static unsafe void _Unlock(std.bj* __this)
 	{
-		Module.vb((std._Mutex*)((IntPtr)__this + 4));
+		Module._Unlock((std._Mutex*)((IntPtr)__this + 4));
 	}
 
-	public static unsafe std.l* rg(std.bk* __this, std.l* _Last)
+	public static unsafe std.l* end(std.bk* __this, std.l* _Last)
 	{
 		Module.pu(_Last, (uint*)(*(int*)((IntPtr)__this + 8)));
 		std.l* result = _Last;
 		return result;
 	}
 
-	public static unsafe std.bn* pw(std.an* __this, std.bn* _First)
+	public static unsafe std.bn* begin(std.an* __this, std.bn* _First)
 	{
 		Module.rl(_First, (step*)(*(int*)((IntPtr)__this + 4)));
 		std.bn* result = _First;
 		return result;
 	}
 
-	public static unsafe uint rh(std.an* __this)
+	public static unsafe uint max_size(std.an* __this)
 	{
-		uint result = Module.si((std.bl*)__this);
+		uint result = Module.max_size((std.bl*)__this);
 		return result;
 	}
 
-	public static unsafe step* rk(std.bl* __this, uint _Count, void* __unnamed001)
+	public static unsafe step* allocate(std.bl* __this, uint _Count, void* __unnamed001)
 	{
-		step* result = Module.ta(_Count, (step*)null);
+		step* result = Module._Allocate(_Count, (step*)null);
 		return result;
 	}
 
@@ -1611,7 +1611,7 @@ internal partial class Module
 	/// length character, followed by 'f' for fixed, 'e' for scientific, or 'g' otherwise. The
 	/// buffer must hold at least 8 bytes.
 	/// </summary>
-	public static unsafe sbyte* rn(sbyte* _Fmt, sbyte _Spec, int _Flags)
+	public static unsafe sbyte* _Ffmt(sbyte* _Fmt, sbyte _Spec, int _Flags)
 	{
 		sbyte* ptr = _Fmt;
 		*ptr = (sbyte)(37);
@@ -1667,7 +1667,7 @@ internal partial class Module
 	/// (uppercase under flag 4), or otherwise the second character of _Spec. _Spec therefore needs
 	/// at least two characters.
 	/// </summary>
-	public static unsafe sbyte* rp(sbyte* _Fmt, sbyte* _Spec, int _Flags)
+	public static unsafe sbyte* _Ifmt(sbyte* _Fmt, sbyte* _Spec, int _Flags)
 	{
 		sbyte* ptr = _Fmt;
 		*ptr = (sbyte)(37);
@@ -1771,28 +1771,28 @@ internal partial class Module
 		return result;
 	}
 
-	public static unsafe std.d* om(std.d* __this, std.d* _Right, uint _Roff, uint _Count)
+	public static unsafe std.d* append(std.d* __this, std.d* _Right, uint _Roff, uint _Count)
 	{
-		if (Module.nt(_Right) < _Roff)
+		if (Module.size(_Right) < _Roff)
 		{
-			Module.ux((std._String_base*)__this);
+			Module._Xran((std._String_base*)__this);
 		}
-		uint size = Module.nt(_Right) - _Roff;
+		uint size = Module.size(_Right) - _Roff;
 		if (size < _Count)
 		{
 			_Count = size;
 		}
-		if ((uint)((int)Module.iq - *(int*)((IntPtr)__this + 20)) <= _Count)
+		if ((uint)((int)Module.npos - *(int*)((IntPtr)__this + 20)) <= _Count)
 		{
-			Module.uw((std._String_base*)__this);
+			Module._Xlen((std._String_base*)__this);
 		}
 		if (_Count > 0u)
 		{
 			size = (uint)(*(int*)((IntPtr)__this + 20)) + _Count;
-			if (Module.qt(__this, size, false))
+			if (Module._Grow(__this, size, false))
 			{
-				Module.lp(Module.vi(__this) + *(int*)((IntPtr)__this + 20), (sbyte*)((IntPtr)Module.op(_Right) + (int)_Roff), _Count);
-				Module.qs(__this, size);
+				Module.copy(Module._Myptr(__this) + *(int*)((IntPtr)__this + 20), (sbyte*)((IntPtr)Module._Myptr_const(_Right) + (int)_Roff), _Count);
+				Module._Eos(__this, size);
 			}
 		}
 		std.d* result = __this;
@@ -1802,9 +1802,9 @@ internal partial class Module
 	/// <summary>
 	/// One unit is held back from the maximum for the terminator, but never less than 1.
 	/// </summary>
-	public static unsafe uint sd(std.d* __this)
+	public static unsafe uint max_size(std.d* __this)
 	{
-		uint maxSize = Module.st((std.bd*)__this);
+		uint maxSize = Module.max_size((std.bd*)__this);
 		int limit;
 		if (maxSize <= 1u)
 		{
@@ -1818,12 +1818,12 @@ internal partial class Module
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	public static unsafe bool sf(std.d* __this, sbyte* _Ptr)
+	public static unsafe bool _Inside(std.d* __this, sbyte* _Ptr)
 	{
 		int inside;
 		// This returns true only when _Ptr points inside the current characters. Callers use it to
 		// spot a source that overlaps this string.
-		if ((nuint)Module.vi(__this) <= (nuint)((void*)_Ptr) && (nuint)((void*)_Ptr) < (nuint)((void*)(Module.vi(__this) + *(int*)((IntPtr)__this + 20))))
+		if ((nuint)Module._Myptr(__this) <= (nuint)((void*)_Ptr) && (nuint)((void*)_Ptr) < (nuint)((void*)(Module._Myptr(__this) + *(int*)((IntPtr)__this + 20))))
 		{
 			inside = 1;
 		}
@@ -1835,9 +1835,9 @@ internal partial class Module
 		return flag != 0;
 	}
 
-	public static unsafe uint sg(std.bf* __this)
+	public static unsafe uint max_size(std.bf* __this)
 	{
-		uint maxSize = Module.st((std.bd*)__this);
+		uint maxSize = Module.max_size((std.bd*)__this);
 		int limit;
 		if (maxSize <= 1u)
 		{
@@ -1850,7 +1850,7 @@ internal partial class Module
 		return (uint)limit;
 	}
 
-	public static unsafe uint si(std.bl* __this)
+	public static unsafe uint max_size(std.bl* __this)
 	{
 		// 536870911 is the largest count of 8-byte elements whose byte size fits in 32 bits.
 		uint maxSize = 536870911u;
@@ -1887,20 +1887,20 @@ internal partial class Module
 	/// <summary>
 	/// All three blocks are released with free through sv, which ignores null pointers.
 	/// </summary>
-	public static unsafe void sr(std.bs* __this)
+	public static unsafe void _Tidy(std.bs* __this)
 	{
 		Module.sv((void*)(*(int*)((IntPtr)__this + 8)));
 		Module.sv((void*)(*(int*)((IntPtr)__this + 16)));
 		Module.sv((void*)(*(int*)((IntPtr)__this + 20)));
 	}
 
-	public static unsafe sbyte* ss(std.bd* __this, uint _Count, void* __unnamed001)
+	public static unsafe sbyte* allocate(std.bd* __this, uint _Count, void* __unnamed001)
 	{
-		sbyte* result = Module.ta(_Count, (sbyte*)null);
+		sbyte* result = Module._Allocate(_Count, (sbyte*)null);
 		return result;
 	}
 
-	public static unsafe uint st(std.bd* __this)
+	public static unsafe uint max_size(std.bd* __this)
 	{
 		uint maxSize = 4294967295u;
 		uint result;
@@ -1915,31 +1915,31 @@ internal partial class Module
 		return result;
 	}
 
-	public static unsafe std.k* sw(std.k* _Ostr, byte _Ch)
+	public static unsafe std.k* op_LeftShift(std.k* _Ostr, byte _Ch)
 	{
-		std.k* result = Module.sw(_Ostr, (sbyte)_Ch);
+		std.k* result = Module.op_LeftShift(_Ostr, (sbyte)_Ch);
 		return result;
 	}
 
-	public static unsafe step* sy(std.an* __this, std.bm _First, std.bm _Last, step* _Ptr)
+	public static unsafe step* _Ucopy(std.an* __this, std.bm _First, std.bm _Last, step* _Ptr)
 	{
-		step* result = Module.tu(_First, _Last, _Ptr, (std.bl*)__this);
+		step* result = Module._Uninit_copy(_First, _Last, _Ptr, (std.bl*)__this);
 		return result;
 	}
 
 	/// <summary>
-	/// _Count × 4 can overflow for counts above the od limit, so callers must check against that
+	/// _Count × 4 can overflow for counts above the max_size limit, so callers must check against that
 	/// limit first.
 	/// </summary>
-	public static unsafe uint* ta(uint _Count, uint* __unnamed001)
+	public static unsafe uint* _Allocate(uint _Count, uint* __unnamed001)
 	{
 		void* ptr = Module.@new(_Count * 4u);
 		return (uint*)ptr;
 	}
 
-	public static unsafe uint* tb(std.bk* __this, std.l _First, std.l _Last, uint* _Ptr)
+	public static unsafe uint* _Ucopy(std.bk* __this, std.l _First, std.l _Last, uint* _Ptr)
 	{
-		uint* result = Module.tu(_First, _Last, _Ptr, (std.o*)__this);
+		uint* result = Module._Uninit_copy(_First, _Last, _Ptr, (std.o*)__this);
 		return result;
 	}
 
@@ -1954,9 +1954,9 @@ internal partial class Module
 		}
 	}
 
-	public static unsafe step* ta(uint _Count, step* __unnamed001)
+	public static unsafe step* _Allocate(uint _Count, step* __unnamed001)
 	{
-		// _Count × 8 overflows above the rh limit, so callers check against it first.
+		// _Count × 8 overflows above the max_size limit, so callers check against it first.
 		void* ptr = Module.@new(_Count * 8u);
 		return (step*)ptr;
 	}
@@ -1967,7 +1967,7 @@ internal partial class Module
 		return result;
 	}
 
-	public static unsafe sbyte* ta(uint _Count, sbyte* __unnamed001)
+	public static unsafe sbyte* _Allocate(uint _Count, sbyte* __unnamed001)
 	{
 		void* ptr = Module.@new(_Count);
 		return (sbyte*)ptr;
@@ -1994,7 +1994,7 @@ internal partial class Module
 		return flag != 0;
 	}
 
-	public static unsafe void tr(std.bh* __this, std._Locinfo* _Tp)
+	public static unsafe void _Init(std.bh* __this, std._Locinfo* _Tp)
 	{
 	}
 
@@ -2020,13 +2020,13 @@ internal partial class Module
 	}
 
 	/// <summary>
-	/// uc does nothing for these element types, so this loop only walks the range.
+	/// destroy does nothing for these element types, so this loop only walks the range.
 	/// </summary>
 	public static unsafe void tc(uint* _First, uint* _Last, std.o* _Al, std._Nonscalar_ptr_iterator_tag __unnamed003)
 	{
 		while (_First != _Last)
 		{
-			Module.uc(_Al, _First);
+			Module.destroy(_Al, _First);
 			_First = (uint*)((IntPtr)_First + 4);
 		}
 	}
@@ -2042,7 +2042,7 @@ internal partial class Module
 	{
 		while (_First != _Last)
 		{
-			Module.ui(_Al, _First);
+			Module.destroy(_Al, _First);
 			_First = (step*)((IntPtr)_First + 8);
 		}
 	}
@@ -2054,12 +2054,12 @@ internal partial class Module
 		return result;
 	}
 
-	public static unsafe void ub(std.o* __this, uint* _Ptr, uint* _Val)
+	public static unsafe void construct(std.o* __this, uint* _Ptr, uint* _Val)
 	{
 		Module.up(_Ptr, _Val);
 	}
 
-	public static unsafe void uc(std.o* __this, uint* _Ptr)
+	public static unsafe void destroy(std.o* __this, uint* _Ptr)
 	{
 		Module.uq(_Ptr);
 	}
@@ -2091,12 +2091,12 @@ internal partial class Module
 		return flag != 0;
 	}
 
-	public static unsafe void uh(std.bl* __this, step* _Ptr, step* _Val)
+	public static unsafe void construct(std.bl* __this, step* _Ptr, step* _Val)
 	{
 		Module.up(_Ptr, _Val);
 	}
 
-	public static unsafe void ui(std.bl* __this, step* _Ptr)
+	public static unsafe void destroy(std.bl* __this, step* _Ptr)
 	{
 		Module.uq(_Ptr);
 	}

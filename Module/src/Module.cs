@@ -244,17 +244,17 @@ internal partial class Module
 	[SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	public static unsafe extern int __CxxExceptionFilter(void* p0, void* p1, int p2, void* p3);
 	[SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-	public static unsafe extern void uw(std._String_base* p0);
+	public static unsafe extern void _Xlen(std._String_base* p0);
 	[SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[DllImport("libc")]
 	public static unsafe extern void* memset(void* p0, int p1, uint p2);
 	[SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-	public static unsafe extern void ux(std._String_base* p0);
+	public static unsafe extern void _Xran(std._String_base* p0);
 	[SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[DllImport("libc")]
 	public static unsafe extern void* memcpy(void* p0, void* p1, uint p2);
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	public static unsafe extern void uy(std.ios_base* p0, int p1, bool p2);
+	public static unsafe extern void clear(std.ios_base* p0, int p1, bool p2);
 	[return: MarshalAs(UnmanagedType.U1)]
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
 	public static extern bool uz();
@@ -264,9 +264,9 @@ internal partial class Module
 	[DllImport("libc")]
 	public static unsafe extern void* memmove(void* p0, void* p1, uint p2);
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	public static unsafe extern void va(std._Mutex* p0);
+	public static unsafe extern void _Lock(std._Mutex* p0);
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	public static unsafe extern void vb(std._Mutex* p0);
+	public static unsafe extern void _Unlock(std._Mutex* p0);
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
 	public static unsafe extern void* vc(uint p0, std._DebugHeapTag_t* p1, sbyte* p2, int p3);
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
