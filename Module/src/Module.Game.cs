@@ -314,18 +314,18 @@ internal partial class Module
 	}
 
 	/// <summary>
-	/// 103 is 'g' and 98 is 'b'. Any value other than 'g', including an invalid one, maps to 'g'.
+	/// Any value other than 'g', including an invalid one, maps to 'g'.
 	/// </summary>
 	public static sbyte other(sbyte color)
 	{
 		sbyte result;
-		if (color != '\u0067')
+		if (color != 'g')
 		{
-			result = (sbyte)(103);
+			result = (sbyte)'g';
 		}
 		else
 		{
-			result = (sbyte)(98);
+			result = (sbyte)'b';
 		}
 		return result;
 	}
@@ -340,15 +340,15 @@ internal partial class Module
 	{
 		Module.calculateScore();
 		int result;
-		if (Module.gameEnds() && color == '\u0067' && Module.greenScore > Module.blueScore)
+		if (Module.gameEnds() && color == 'g' && Module.greenScore > Module.blueScore)
 		{
 			result = 9999;
 		}
-		else if (Module.gameEnds() && color == '\u0062' && Module.greenScore < Module.blueScore)
+		else if (Module.gameEnds() && color == 'b' && Module.greenScore < Module.blueScore)
 		{
 			result = 9999;
 		}
-		else if (color == '\u0067')
+		else if (color == 'g')
 		{
 			result = Module.greenScore - Module.blueScore;
 		}
@@ -453,10 +453,10 @@ internal partial class Module
 	}
 
 	/// <summary>
-	/// The 7×7 board, row by row: 103 ('g') is green, 98 ('b') is blue and 101 ('e') an empty cell.
+	/// The 7×7 board, row by row: 'g' is green, 'b' is blue and 'e' an empty cell.
 	/// </summary>
 	public static sbyte[] board = new sbyte[49];
-	public static readonly sbyte empty = (sbyte)(101);
+	public static readonly sbyte empty = (sbyte)'e';
 	public static int greenScore;
 	public static int blueScore;
 	public static int currW;
@@ -484,10 +484,10 @@ internal partial class Module
 			Module.board[i] = Module.empty;
 			i++;
 		}
-		Module.board[0] = (sbyte)(103);
-		Module.board[48] = (sbyte)(103);
-		Module.board[6] = (sbyte)(98);
-		Module.board[42] = (sbyte)(98);
+		Module.board[0] = (sbyte)'g';
+		Module.board[48] = (sbyte)'g';
+		Module.board[6] = (sbyte)'b';
+		Module.board[42] = (sbyte)'b';
 		Module.calculateScore();
 	}
 
@@ -501,11 +501,11 @@ internal partial class Module
 		int i = 0;
 		while (i < 49)
 		{
-			if (Module.board[i] == '\u0067')
+			if (Module.board[i] == 'g')
 			{
 				Module.greenScore++;
 			}
-			else if (Module.board[i] == '\u0062')
+			else if (Module.board[i] == 'b')
 			{
 				Module.blueScore++;
 			}
@@ -542,11 +542,11 @@ internal partial class Module
 			float x = (float)(i % 7 - 3);
 			float y = (float)(3 - i / 7);
 			Module.drawCircle(x, y, -12f, 0.45f, cellColor);
-			if (Module.board[i] == '\u0067')
+			if (Module.board[i] == 'g')
 			{
 				Module.drawSphere(x, y, -12f, 0.35f, green);
 			}
-			else if (Module.board[i] == '\u0062')
+			else if (Module.board[i] == 'b')
 			{
 				Module.drawSphere(x, y, -12f, 0.35f, blue);
 			}
@@ -636,11 +636,11 @@ internal partial class Module
 				int to = 0;
 				while (to < 49)
 				{
-					if (Module.allowed((sbyte)(98), from, to))
+					if (Module.allowed((sbyte)'b', from, to))
 					{
 						Module.copyFromTo(cells, saved);
-						Module.makeMove((sbyte)(98), from, to);
-						int score = Module.evaluate((sbyte)(98));
+						Module.makeMove((sbyte)'b', from, to);
+						int score = Module.evaluate((sbyte)'b');
 						Module.copyFromTo(saved, cells);
 						if (score > bestScore)
 						{
@@ -656,7 +656,7 @@ internal partial class Module
 		}
 		if (bestFrom >= 0)
 		{
-			Module.makeMove((sbyte)(98), bestFrom, bestTo);
+			Module.makeMove((sbyte)'b', bestFrom, bestTo);
 		}
 		Module.calculateScore();
 		return bestFrom >= 0;
@@ -698,18 +698,18 @@ internal partial class Module
 		{
 			return;
 		}
-		if (Module.board[cell] == '\u0067')
+		if (Module.board[cell] == 'g')
 		{
 			Module.selected = cell;
 		}
-		else if (Module.selected >= 0 && Module.makeMove((sbyte)(103), Module.selected, cell))
+		else if (Module.selected >= 0 && Module.makeMove((sbyte)'g', Module.selected, cell))
 		{
 			Module.selected = -1;
 			do
 			{
 				Module.computerMove();
 			}
-			while (!Module.hasMove((sbyte)(103)) && Module.hasMove((sbyte)(98)) && !Module.gameEnds());
+			while (!Module.hasMove((sbyte)'g') && Module.hasMove((sbyte)'b') && !Module.gameEnds());
 		}
 		Module.display();
 	}
